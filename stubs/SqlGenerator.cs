@@ -260,6 +260,19 @@ namespace PgEntityProvider
                 }
                 case DbExpressionKind.GroupBy:
                     return GroupBy((DbGroupByExpression)expression);
+                case DbExpressionKind.NewInstance:
+                {
+                    // Entity Framework builds a one-row collection to select from when a query
+                    // has no table of its own, such as the outer query of Any().
+                    DbNewInstanceExpression collection = (DbNewInstanceExpression)expression;
+                    if (collection.Arguments.Count != 1)
+                    {
+                        throw new NotSupportedException("The PostgreSQL stand-in provider selects from one-row collections only.");
+                    }
+                    SelectStatement row = new SelectStatement { Columns = new List<SelectColumn>(), Element = ElementOf(expression) };
+                    Flatten(collection.Arguments[0], new List<string>(), row.Columns);
+                    return Wrap(row, aliasHint ?? "SingleRowTable");
+                }
                 default:
                     throw new NotSupportedException("The PostgreSQL stand-in provider does not handle a " + expression.ExpressionKind + " relation.");
             }
@@ -413,7 +426,10 @@ namespace PgEntityProvider
             statement.Columns = statement.Columns ?? Leaves(statement.Element, statement.Resolve);
             StringBuilder sql = new StringBuilder(statement.Distinct ? "SELECT DISTINCT " : "SELECT ");
             sql.Append(string.Join(", ", statement.Columns.Select(c => c.Sql + " AS " + Quote(c.Name))));
-            sql.Append(" FROM " + statement.From);
+            if (statement.From != null)
+            {
+                sql.Append(" FROM " + statement.From);
+            }
             if (statement.Where.Count > 0)
             {
                 sql.Append(" WHERE " + string.Join(" AND ", statement.Where));
