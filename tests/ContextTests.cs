@@ -1,0 +1,81 @@
+namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
+{
+    using System;
+    using System.Configuration;
+    using System.Data.EntityClient;
+    using System.IO;
+    using System.Linq;
+    using System.Runtime.Serialization;
+    using Xunit;
+
+    public class ContextTests
+    {
+        [Fact]
+        public void EachConstructorOpensTheDatabase()
+        {
+            long id;
+            using (EMadbatahEntities context = new EMadbatahEntities())
+            {
+                Session session = Fixtures.NewSession();
+                context.AddToSessions(session);
+                context.SaveChanges();
+                id = session.ID;
+            }
+            string connectionString = ConfigurationManager.ConnectionStrings["EMadbatahEntities"].ConnectionString;
+            using (EMadbatahEntities context = new EMadbatahEntities(connectionString))
+            {
+                Assert.Equal(1, context.Sessions.Count(s => s.ID == id));
+            }
+            using (EntityConnection connection = new EntityConnection(connectionString))
+            using (EMadbatahEntities context = new EMadbatahEntities(connection))
+            {
+                Assert.Equal(1, context.Sessions.Count(s => s.ID == id));
+            }
+        }
+
+        [Fact]
+        public void ANavigationPropertyCannotLoadAfterItsContextIsDisposed()
+        {
+            Session session;
+            using (EMadbatahEntities context = new EMadbatahEntities())
+            {
+                context.AddToSessions(Fixtures.NewSession());
+                context.SaveChanges();
+            }
+            using (EMadbatahEntities context = new EMadbatahEntities())
+            {
+                session = context.Sessions.OrderByDescending(s => s.ID).First();
+            }
+            Assert.Throws<ObjectDisposedException>(() => session.AgendaItems.Count);
+        }
+
+        [Fact]
+        public void AnEntityGraphKeepsItsReferencesThroughDataContractSerializer()
+        {
+            SittingGraph graph = SittingGraph.Save();
+            MemoryStream stream = new MemoryStream();
+            DataContractSerializer serializer = new DataContractSerializer(typeof(Session));
+            using (EMadbatahEntities context = new EMadbatahEntities())
+            {
+                Session session = context.Sessions.Single(s => s.ID == graph.SessionId);
+                AgendaItem item = session.AgendaItems.Single();
+                Assert.Single(item.AgendaSubItems);
+                Assert.Single(session.SessionContentItems);
+                // Stop loading here, so the serializer writes only what was read.
+                context.ContextOptions.LazyLoadingEnabled = false;
+                serializer.WriteObject(stream, session);
+            }
+            stream.Position = 0;
+            Session copy = (Session)serializer.ReadObject(stream);
+
+            AgendaItem itemCopy = copy.AgendaItems.Single();
+            SessionContentItem fragmentCopy = copy.SessionContentItems.Single();
+            Assert.Equal(graph.AgendaItemId, itemCopy.ID);
+            Assert.Same(copy, itemCopy.Session);
+            Assert.Same(copy, fragmentCopy.Session);
+            Assert.Same(itemCopy, fragmentCopy.AgendaItem);
+            Assert.Same(itemCopy.AgendaSubItems.Single(), fragmentCopy.AgendaSubItem);
+            Assert.Equal("The sitting opens.", fragmentCopy.Text);
+        }
+    }
+}
