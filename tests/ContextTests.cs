@@ -36,15 +36,15 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
         [Fact]
         public void ANavigationPropertyCannotLoadAfterItsContextIsDisposed()
         {
-            Session session;
+            Session session = Fixtures.NewSession();
             using (EMadbatahEntities context = new EMadbatahEntities())
             {
-                context.AddToSessions(Fixtures.NewSession());
+                context.AddToSessions(session);
                 context.SaveChanges();
             }
             using (EMadbatahEntities context = new EMadbatahEntities())
             {
-                session = context.Sessions.OrderByDescending(s => s.ID).First();
+                session = context.Sessions.Single(s => s.ID == session.ID);
             }
             Assert.Throws<ObjectDisposedException>(() => session.AgendaItems.Count);
         }
