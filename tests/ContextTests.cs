@@ -3,6 +3,7 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
     using System;
     using System.Configuration;
     using System.Data.EntityClient;
+    using System.Data.Objects.DataClasses;
     using System.IO;
     using System.Linq;
     using System.Runtime.Serialization;
@@ -30,6 +31,16 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
             using (EMadbatahEntities context = new EMadbatahEntities(connection))
             {
                 Assert.Equal(1, context.Sessions.Count(s => s.ID == id));
+                IQueryable<EntityObject>[] sets =
+                {
+                    context.AgendaItems, context.AgendaSubItems, context.Attachements, context.Attendants, context.AttendantStates,
+                    context.AttendantTypes, context.Roles, context.Sessions, context.SessionContentItems, context.SessionContentItemStatus,
+                    context.SessionFiles, context.SessionFileStatus1, context.SessionStatus1, context.Users, context.MadbatahFilesStatus,
+                };
+                foreach (IQueryable<EntityObject> set in sets)
+                {
+                    set.Take(1).ToList();
+                }
             }
         }
 
