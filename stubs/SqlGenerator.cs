@@ -112,35 +112,17 @@ namespace PgEntityProvider
 
         private string Insert(DbInsertCommandTree tree)
         {
-            StringBuilder sql = new StringBuilder("INSERT INTO " + Target(tree.Target));
-            if (tree.SetClauses.Count == 0)
-            {
-                sql.Append(" DEFAULT VALUES");
-            }
-            else
-            {
-                IEnumerable<DbSetClause> clauses = tree.SetClauses.Cast<DbSetClause>();
-                sql.Append(" (" + string.Join(", ", clauses.Select(c => Scalar(c.Property))) + ")");
-                sql.Append(" VALUES (" + string.Join(", ", clauses.Select(c => Scalar(c.Value))) + ")");
-            }
+            IEnumerable<DbSetClause> clauses = tree.SetClauses.Cast<DbSetClause>();
+            string sql = "INSERT INTO " + Target(tree.Target) + " (" + string.Join(", ", clauses.Select(c => Scalar(c.Property))) + ")"
+                + " VALUES (" + string.Join(", ", clauses.Select(c => Scalar(c.Value))) + ")";
             return sql + Returning(tree.Returning);
         }
 
         private string Update(DbUpdateCommandTree tree)
         {
-            StringBuilder sql = new StringBuilder("UPDATE " + Target(tree.Target) + " SET ");
-            if (tree.SetClauses.Count == 0)
-            {
-                // Entity Framework asks for this when it only has to read back store-generated
-                // values: the row must still match, so set a key column to itself.
-                string key = Quote(((DbScanExpression)tree.Target.Expression).Target.ElementType.KeyMembers[0].Name);
-                sql.Append(key + " = " + key);
-            }
-            else
-            {
-                sql.Append(string.Join(", ", tree.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Property) + " = " + Scalar(c.Value))));
-            }
-            sql.Append(" WHERE " + Scalar(tree.Predicate));
+            string sql = "UPDATE " + Target(tree.Target) + " SET "
+                + string.Join(", ", tree.SetClauses.Cast<DbSetClause>().Select(c => Scalar(c.Property) + " = " + Scalar(c.Value)))
+                + " WHERE " + Scalar(tree.Predicate);
             return sql + Returning(tree.Returning);
         }
 
@@ -279,13 +261,14 @@ namespace PgEntityProvider
         }
 
         /// <summary>
-        /// Reads a binding's input and binds its variable. A filter, sort or skip must not follow
-        /// a projection, limit, DISTINCT or grouping in one statement, so such an input is wrapped.
+        /// Reads a binding's input and binds its variable. A filter, sort or skip (addsClause) must
+        /// not follow a projection, limit, DISTINCT or grouping in one statement, nor a projection
+        /// another projection, DISTINCT or grouping, so such an input is wrapped.
         /// </summary>
-        private SelectStatement Input(DbExpressionBinding binding, bool wrapProjection)
+        private SelectStatement Input(DbExpressionBinding binding, bool addsClause)
         {
             SelectStatement statement = Relation(binding.Expression, binding.VariableName);
-            if (wrapProjection ? statement.IsShaped : (statement.Columns != null || statement.Distinct || statement.GroupBy != null))
+            if (addsClause ? statement.IsShaped : (statement.Columns != null || statement.Distinct || statement.GroupBy != null))
             {
                 statement = Wrap(statement, binding.VariableName);
             }
