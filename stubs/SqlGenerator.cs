@@ -54,7 +54,7 @@ namespace PgEntityProvider
         {
             get
             {
-                return Where.Count == 0 && OrderBy.Count == 0 && GroupBy == null && Columns == null && !Distinct && Limit == null && Offset == null;
+                return Where.Count == 0 && OrderBy.Count == 0 && !IsShaped;
             }
         }
 
