@@ -73,6 +73,16 @@ namespace PgEntityProvider
 
     internal sealed class SqlGenerator
     {
+        /// <summary>
+        /// The canonical functions whose PostgreSQL form is a function of the same arguments.
+        /// </summary>
+        private static readonly Dictionary<string, string> Functions = new Dictionary<string, string>
+        {
+            { "Length", "LENGTH" }, { "Left", "LEFT" }, { "Right", "RIGHT" }, { "Replace", "REPLACE" },
+            { "ToLower", "LOWER" }, { "ToUpper", "UPPER" }, { "Trim", "BTRIM" }, { "LTrim", "LTRIM" }, { "RTrim", "RTRIM" },
+            { "Reverse", "REVERSE" }, { "Abs", "ABS" }, { "Ceiling", "CEILING" }, { "Floor", "FLOOR" }, { "Power", "POWER" },
+        };
+
         private readonly NpgsqlCommand command;
         private readonly Dictionary<string, ColumnResolver> variables = new Dictionary<string, ColumnResolver>();
         private readonly HashSet<string> aliases = new HashSet<string>();
@@ -240,6 +250,28 @@ namespace PgEntityProvider
                     DbCrossJoinExpression join = (DbCrossJoinExpression)expression;
                     return Join(join.Inputs, " CROSS JOIN ", null, ElementOf(expression));
                 }
+                case DbExpressionKind.CrossApply:
+                case DbExpressionKind.OuterApply:
+                {
+                    // The applied side reads the input's columns, so it joins as a LATERAL sub-select.
+                    DbApplyExpression apply = (DbApplyExpression)expression;
+                    bool outer = expression.ExpressionKind == DbExpressionKind.OuterApply;
+                    SelectStatement statement = Join(new[] { apply.Input, apply.Apply }, outer ? " LEFT JOIN LATERAL " : " CROSS JOIN LATERAL ", null, ElementOf(expression));
+                    statement.From += outer ? " ON TRUE" : "";
+                    return statement;
+                }
+                case DbExpressionKind.UnionAll:
+                case DbExpressionKind.Intersect:
+                case DbExpressionKind.Except:
+                {
+                    // Both sides yield the same row type, so their columns line up by position.
+                    DbBinaryExpression set = (DbBinaryExpression)expression;
+                    string keyword = expression.ExpressionKind == DbExpressionKind.UnionAll ? " UNION ALL "
+                        : expression.ExpressionKind == DbExpressionKind.Intersect ? " INTERSECT " : " EXCEPT ";
+                    SelectStatement left = Relation(set.Left, null);
+                    string sql = "(" + ToSql(left) + ")" + keyword + "(" + ToSql(Relation(set.Right, null)) + ")";
+                    return SubSelect(sql, left.Columns, ElementOf(expression), aliasHint ?? expression.ExpressionKind.ToString());
+                }
                 case DbExpressionKind.GroupBy:
                     return GroupBy((DbGroupByExpression)expression);
                 case DbExpressionKind.NewInstance:
@@ -281,10 +313,11 @@ namespace PgEntityProvider
         {
             Dictionary<string, ColumnResolver> sides = new Dictionary<string, ColumnResolver>();
             List<string> items = new List<string>();
+            bool lateral = keyword.EndsWith("LATERAL ");
             foreach (DbExpressionBinding input in inputs)
             {
                 SelectStatement side = Relation(input.Expression, input.VariableName);
-                if (!((side.IsTable || side.IsJoin) && side.IsPlainFrom))
+                if (!((side.IsTable || side.IsJoin) && side.IsPlainFrom) || (lateral && items.Count > 0))
                 {
                     side = Wrap(side, input.VariableName);
                 }
@@ -332,12 +365,20 @@ namespace PgEntityProvider
         private SelectStatement Wrap(SelectStatement inner, string aliasHint)
         {
             inner.Columns = inner.Columns ?? Leaves(inner.Element, inner.Resolve);
+            return SubSelect(ToSql(inner), inner.Columns, inner.Element, aliasHint);
+        }
+
+        /// <summary>
+        /// A statement over the rows of a query whose select list is columns.
+        /// </summary>
+        private SelectStatement SubSelect(string sql, List<SelectColumn> columns, TypeUsage element, string aliasHint)
+        {
             string alias = NewAlias(aliasHint ?? "Inner");
-            Dictionary<string, string> names = inner.Columns.ToDictionary(c => PathKey(c.Path), c => c.Name);
+            Dictionary<string, string> names = columns.ToDictionary(c => PathKey(c.Path), c => c.Name);
             return new SelectStatement
             {
-                From = "(" + ToSql(inner) + ") AS " + Quote(alias),
-                Element = inner.Element,
+                From = "(" + sql + ") AS " + Quote(alias),
+                Element = element,
                 Resolve = path => Quote(alias) + "." + Quote(names[PathKey(path)]),
             };
         }
@@ -477,6 +518,20 @@ namespace PgEntityProvider
                     return Binary(expression, "AND");
                 case DbExpressionKind.Or:
                     return Binary(expression, "OR");
+                case DbExpressionKind.Plus:
+                    return Arithmetic(expression, "+");
+                case DbExpressionKind.Minus:
+                    return Arithmetic(expression, "-");
+                case DbExpressionKind.Multiply:
+                    return Arithmetic(expression, "*");
+                case DbExpressionKind.Divide:
+                    return Arithmetic(expression, "/");
+                case DbExpressionKind.Modulo:
+                    return Arithmetic(expression, "%");
+                case DbExpressionKind.UnaryMinus:
+                    return "(-" + Scalar(((DbArithmeticExpression)expression).Arguments[0]) + ")";
+                case DbExpressionKind.Function:
+                    return Function((DbFunctionExpression)expression);
                 case DbExpressionKind.Not:
                     return "(NOT " + Scalar(((DbNotExpression)expression).Argument) + ")";
                 case DbExpressionKind.IsNull:
@@ -512,6 +567,62 @@ namespace PgEntityProvider
         {
             DbBinaryExpression binary = (DbBinaryExpression)expression;
             return "(" + Scalar(binary.Left) + " " + op + " " + Scalar(binary.Right) + ")";
+        }
+
+        private string Arithmetic(DbExpression expression, string op)
+        {
+            DbArithmeticExpression arithmetic = (DbArithmeticExpression)expression;
+            return "(" + Scalar(arithmetic.Arguments[0]) + " " + op + " " + Scalar(arithmetic.Arguments[1]) + ")";
+        }
+
+        /// <summary>
+        /// The canonical functions that LINQ to Entities makes of string, DateTime and Math members,
+        /// with the meaning Entity Framework gives them: positions count from 1, and IndexOf gives 0
+        /// when the string is not found.
+        /// </summary>
+        private string Function(DbFunctionExpression expression)
+        {
+            string name = expression.Function.NamespaceName == "Edm" ? expression.Function.Name : expression.Function.FullName;
+            List<string> arguments = expression.Arguments.Select(Scalar).ToList();
+            switch (name)
+            {
+                case "Concat":
+                    return "(" + arguments[0] + " || " + arguments[1] + ")";
+                case "Contains":
+                    return "(STRPOS(" + arguments[0] + ", " + arguments[1] + ") > 0)";
+                case "StartsWith":
+                    return "STARTS_WITH(" + arguments[0] + ", " + arguments[1] + ")";
+                case "EndsWith":
+                    return "(RIGHT(" + arguments[0] + ", LENGTH(" + arguments[1] + ")) = " + arguments[1] + ")";
+                case "IndexOf":
+                    return "STRPOS(" + arguments[1] + ", " + arguments[0] + ")";
+                case "Substring":
+                    return "SUBSTRING(" + arguments[0] + " FROM " + arguments[1] + " FOR " + arguments[2] + ")";
+                case "CurrentDateTime":
+                    return "LOCALTIMESTAMP";
+                case "CurrentUtcDateTime":
+                    return "CAST(CURRENT_TIMESTAMP AT TIME ZONE 'UTC' AS timestamp)";
+                case "Year":
+                case "Month":
+                case "Day":
+                case "Hour":
+                case "Minute":
+                case "Second":
+                    return "CAST(FLOOR(EXTRACT(" + name.ToUpperInvariant() + " FROM " + arguments[0] + ")) AS int4)";
+                case "Millisecond":
+                    return "MOD(CAST(FLOOR(EXTRACT(MILLISECONDS FROM " + arguments[0] + ")) AS int4), 1000)";
+                case "Round":
+                case "Truncate":
+                    // PostgreSQL rounds half away from zero, and takes a number of digits, only on numeric.
+                    arguments[0] = "CAST(" + arguments[0] + " AS numeric)";
+                    return "CAST(" + (name == "Round" ? "ROUND(" : "TRUNC(") + string.Join(", ", arguments) + ") AS " + StoreTypeName(expression.ResultType) + ")";
+            }
+            string function;
+            if (!Functions.TryGetValue(name, out function))
+            {
+                throw new NotSupportedException("The PostgreSQL stand-in provider does not handle the function " + name + ".");
+            }
+            return function + "(" + string.Join(", ", arguments) + ")";
         }
 
         /// <summary>

@@ -68,12 +68,10 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
             DataContractSerializer serializer = new DataContractSerializer(typeof(Session));
             using (EMadbatahEntities context = new EMadbatahEntities())
             {
-                Session session = context.Sessions.Single(s => s.ID == graph.SessionId);
-                AgendaItem item = session.AgendaItems.Single();
-                Assert.Single(item.AgendaSubItems);
-                Assert.Single(session.SessionContentItems);
-                // Stop loading here, so the serializer writes only what was read.
+                // Load the graph in one query, as a caller preparing it for serialization does.
                 context.ContextOptions.LazyLoadingEnabled = false;
+                Session session = context.Sessions.Include("AgendaItems.AgendaSubItems").Include("SessionContentItems").Include("SessionFiles")
+                    .Single(s => s.ID == graph.SessionId);
                 serializer.WriteObject(stream, session);
             }
             stream.Position = 0;
@@ -86,6 +84,7 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
             Assert.Same(copy, fragmentCopy.Session);
             Assert.Same(itemCopy, fragmentCopy.AgendaItem);
             Assert.Same(itemCopy.AgendaSubItems.Single(), fragmentCopy.AgendaSubItem);
+            Assert.Same(copy.SessionFiles.Single(), fragmentCopy.SessionFile);
             Assert.Equal("The sitting opens.", fragmentCopy.Text);
         }
     }
