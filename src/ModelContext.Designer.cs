@@ -45,10 +45,13 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
 
         public int CompareTo(object obj)
         {
+            if (obj == null)
+                return 1;
             var sci = (SessionContentItem)obj;
             if ((sci.AgendaItemID != this.AgendaItemID) ||
                 (sci.AgendaSubItemID != this.AgendaSubItemID))
-                return 1;
+                return sci.AgendaItemID != this.AgendaItemID ? this.AgendaItemID.CompareTo(sci.AgendaItemID)
+                    : global::System.Nullable.Compare(this.AgendaSubItemID, sci.AgendaSubItemID);
 
             return 0;
         }
@@ -61,8 +64,9 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         /// </summary>
         public override bool Equals(object other)
         {
-            var sci = (SessionContentItem)other;
-            if ((sci.AgendaItemID != this.AgendaItemID) ||
+            var sci = other as SessionContentItem;
+            if (sci == null ||
+                (sci.AgendaItemID != this.AgendaItemID) ||
                 (sci.AgendaSubItemID != this.AgendaSubItemID))
                 return false;
 

@@ -1,5 +1,6 @@
 namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
 {
+    using System.Collections.Generic;
     using System.Linq;
     using Xunit;
 
@@ -79,9 +80,12 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL.Tests
             Assert.True(fragment.Equals(same));
             foreach (SessionContentItem other in new[] { Fragment(5, 9), Fragment(4, null) })
             {
-                Assert.Equal(1, fragment.CompareTo(other));
+                Assert.NotEqual(0, fragment.CompareTo(other));
                 Assert.False(fragment.Equals(other));
             }
+            var fragments = new List<SessionContentItem> { Fragment(5, 9), fragment, Fragment(4, null), Fragment(3, 9) };
+            fragments.Sort();
+            Assert.Equal(new[] { "3:9", "4:", "4:9", "5:9" }, fragments.Select(f => f.AgendaItemID + ":" + f.AgendaSubItemID));
         }
 
         private static SessionContentItem Fragment(long agendaItemId, long? agendaSubItemId)
