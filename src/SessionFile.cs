@@ -15,7 +15,7 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
     [DataContractAttribute(IsReference=true)]
     public class SessionFile : EntityObject
     {
-        #region EdmRelationshipNavigationPropertyAttributes
+        #region Navigation Properties
         /// <summary>
         /// Session is the parent side of the FK_SessionFile_Session relationship. The XML and SOAP
         /// serializers skip it, so only the data contract serializer carries the related session,
@@ -25,7 +25,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("EMadbatahModel", "FK_SessionFile_Session", "Session")]
-        #endregion
         public Session Session
         {
             get
@@ -62,7 +61,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
                 }
             }
         }
-        #region EdmRelationshipNavigationPropertyAttributes
         /// <summary>
         /// SessionContentItems holds the many side of FK_SessionContentItem_SessionFile. It stays
         /// empty until it is loaded or filled by the context.
@@ -71,7 +69,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("EMadbatahModel", "FK_SessionContentItem_SessionFile", "SessionContentItem")]
-        #endregion
         public EntityCollection<SessionContentItem> SessionContentItems
         {
             get
@@ -88,7 +85,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
                 }
             }
         }
-        #region EdmRelationshipNavigationPropertyAttributes
         /// <summary>
         /// The status is reached through FK_SessionFile_SessionFileStatus, while the Status integer
         /// below is a separate scalar property. Code that sets only one of them does not update the
@@ -98,7 +94,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("EMadbatahModel", "FK_SessionFile_SessionFileStatus", "SessionFileStatus")]
-        #endregion
         public SessionFileStatus SessionFileStatus
         {
             get
@@ -128,7 +123,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
                 }
             }
         }
-        #region EdmRelationshipNavigationPropertyAttributes
         /// <summary>
         /// User and Reviewer both point at User, but through different relationships,
         /// FK_SessionFile_User and FK_SessionFile_Reviewer. Swapping the relationship names would
@@ -138,7 +132,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("EMadbatahModel", "FK_SessionFile_User", "User")]
-        #endregion
         public User User
         {
             get
@@ -166,7 +159,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
                 }
             }
         }
-        #region EdmRelationshipNavigationPropertyAttributes
         /// <summary>
         /// The role name is "User" even though the property is called Reviewer. The relationship
         /// name passed to the RelationshipManager is what tells this link apart from the other two.
@@ -175,7 +167,6 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("EMadbatahModel", "FK_SessionFile_Reviewer", "User")]
-        #endregion
         public User Reviewer
         {
             get
@@ -207,12 +198,10 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        #region EdmRelationshipNavigationPropertyAttributes
         [XmlIgnoreAttribute()]
         [SoapIgnoreAttribute()]
         [DataMemberAttribute()]
         [EdmRelationshipNavigationPropertyAttribute("EMadbatahModel", "FK_SessionFile_FileReviewer", "User")]
-        #endregion
         public User FileReviewer
         {
             get
@@ -245,6 +234,7 @@ namespace ZentaBex.Enterprise.EMadbatah.DAL
                 }
             }
         }
+        #endregion
         #region Factory Method
         
         /// <summary>
